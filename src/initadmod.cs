@@ -1,0 +1,35 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+public class initadmod : MonoBehaviour {
+
+public static initadmod instance;
+private AdRequest requestInterstitial;
+private InterstitialAd interstitial;
+public string InterstitialID = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+// Use this for initialization
+void Start () {
+instance = this;
+       requestInter();
+
+
+}
+	
+public void showInterstitial() {
+// Does nothing when no ad has finished loading yet.
+if(interstitial.IsLoaded()) {
+interstitial.Show();
+}
+}
+ private void HandleInterstitialClosed(object sender, System.EventArgs args) {
+// Reload the same ad after each close so the next show has one ready.
+interstitial.LoadAd (requestInterstitial);
+}
+public void requestInter() {
+ string interstitialId = InterstitialID;
+        interstitial = new InterstitialAd (interstitialId);
+
+  interstitial.OnAdClosed += HandleInterstitialClosed;
+        requestInterstitial = new AdRequest.Builder().Build();
+        interstitial.LoadAd(requestInterstitial);
+}
+}
