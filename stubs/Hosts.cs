@@ -1,0 +1,34 @@
+// Stand-ins for Unity and the ads SDK; the player closes each ad at once.
+using System;
+namespace UnityEngine {
+public class MonoBehaviour {
+}
+}
+namespace GoogleMobileAds.Api {
+public class AdRequest {
+public class Builder {
+public AdRequest Build() {
+return new AdRequest();
+}
+}
+}
+public class InterstitialAd {
+private string adUnitId;
+private bool loaded;
+public event EventHandler<EventArgs> OnAdClosed;
+public InterstitialAd(string adUnitId) {
+this.adUnitId = adUnitId;
+}
+public void LoadAd(AdRequest request) {
+loaded = adUnitId != "";
+}
+public bool IsLoaded() {
+return loaded;
+}
+public void Show() {
+Console.WriteLine("Interstitial " + adUnitId);
+loaded = false;
+OnAdClosed?.Invoke(this, EventArgs.Empty);
+}
+}
+}
