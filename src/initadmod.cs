@@ -21,8 +21,8 @@ interstitial.Show();
 }
 }
  private void HandleInterstitialClosed(object sender, System.EventArgs args) {
-// Reload the same ad after each close so the next show has one ready.
-interstitial.LoadAd (requestInterstitial);
+// Load a new ad after each close, as a shown one can't load again.
+requestInter();
 }
 public void requestInter() {
  string interstitialId = InterstitialID;

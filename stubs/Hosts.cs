@@ -1,4 +1,4 @@
-// Stand-ins for Unity and the ads SDK; the player closes each ad at once.
+// Stand-ins for Unity and the ads SDK; each ad shows once and is closed at once.
 using System;
 namespace UnityEngine {
 public class MonoBehaviour {
@@ -15,6 +15,7 @@ return new AdRequest();
 public class InterstitialAd {
 private string adUnitId;
 private bool loaded;
+private bool shown;
 public event EventHandler<EventArgs> OnAdClosed;
 public InterstitialAd(string adUnitId) {
 this.adUnitId = adUnitId;
@@ -23,11 +24,11 @@ public void LoadAd(AdRequest request) {
 loaded = adUnitId != "";
 }
 public bool IsLoaded() {
-return loaded;
+return loaded && !shown;
 }
 public void Show() {
 Console.WriteLine("Interstitial " + adUnitId);
-loaded = false;
+shown = true;
 OnAdClosed?.Invoke(this, EventArgs.Empty);
 }
 }
